@@ -1,5 +1,5 @@
-// Stand-in for ABP's Volo.Abp.Validation, .Localization and .VirtualFileSystem, which the registry
-// does not serve: only the members the module calls, recording what it configures for the host.
+// Stand-in for ABP's Validation, Localization and VirtualFileSystem packages, which no registry here
+// serves: only the members the module calls, recording what it configures.
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.FileProviders;
@@ -7,16 +7,12 @@ using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Validation
 {
-    public class AbpValidationModule : AbpModule
-    {
-    }
+    public class AbpValidationModule : AbpModule { }
 }
 
 namespace Volo.Abp.Validation.Localization
 {
-    public class AbpValidationResource
-    {
-    }
+    public class AbpValidationResource { }
 }
 
 namespace Volo.Abp.VirtualFileSystem
@@ -41,12 +37,7 @@ namespace Volo.Abp.Localization
 
     public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResource>
     {
-        public LocalizationResource Add<T>(string defaultCultureName)
-        {
-            var resource = new LocalizationResource { DefaultCultureName = defaultCultureName };
-            Add(typeof(T), resource);
-            return resource;
-        }
+        public LocalizationResource Add<T>(string defaultCultureName) => this[typeof(T)] = new() { DefaultCultureName = defaultCultureName };
     }
 
     public class LocalizationResource

@@ -29,8 +29,7 @@ namespace ZENVELIX.CompanySvc.Tests
             var resource = Options<AbpLocalizationOptions>().Resources[typeof(CompanySvcResource)];
             Assert.Equal("en", resource.DefaultCultureName);
             Assert.Equal([typeof(AbpValidationResource)], resource.BaseResourceTypes);
-            var files = Options<AbpVirtualFileSystemOptions>().FileSets.SelectMany(f => f.GetDirectoryContents(resource.VirtualJsonPaths.Single()));
-            Assert.Contains("en.json", files.Select(f => f.Name));
+            Assert.Contains(Options<AbpVirtualFileSystemOptions>().FileSets, f => f.GetFileInfo(resource.VirtualJsonPaths.Single() + "/en.json").Exists);
         }
 
         [Fact]
